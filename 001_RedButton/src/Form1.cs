@@ -112,6 +112,7 @@ namespace RedButton
         {
             loadPageUrl();
 
+            tabs.Focus();
             tabs.TabPages.Remove(tabNotifications);
             tabs.TabPages.Add(tabReport);
             rtbReport.Focus();
@@ -119,6 +120,7 @@ namespace RedButton
 
         private void btnReportOK_Click(object sender, EventArgs e)
         {
+            tabs.Focus();
             tabs.TabPages.Remove(tabReport);
             tabs.TabPages.Add(tabCaptcha);
             newCaptcha();
@@ -136,6 +138,7 @@ namespace RedButton
             if(tbCaptcha.Text == captcha.getText())
             {
                 tabs.SelectedTab.Enabled = false;
+                tabs.Focus();
                 tabs.TabPages.Remove(tabCaptcha);
 
                 try
