@@ -4,7 +4,6 @@
 // the buttons.
 // Usage: IEHost.exe PLUGIN.dll URL
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
