@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Microsoft.Win32;
 using PluginIE;
+using SHDocVw;
 using SpicIE.Common;
 using Xunit;
 
@@ -32,23 +33,23 @@ namespace Tests
         }
 
         [Fact]
-        public void ALoadedPageReachesUrlAndTheButtonStartsRedButtonFromThePluginFolderWithIt()
+        public void EachWindowsButtonStartsRedButtonFromThePluginFolderWithThatWindowsPage()
         {
             // Mono's shell execute finds RedButton.exe only in the current directory.
             Environment.CurrentDirectory = Path.GetDirectoryName(Plugin.Location);
             int[] before = Process.GetProcesses().Select(p => p.Id).ToArray();
 
             // On a broken start the plug-in shows a MessageBox that blocks: the join fails instead.
-            Thread ie = new Thread(() => IEHost.Program.Run(Plugin.Location, "http://page.example/a\"b")) { IsBackground = true };
+            Thread ie = new Thread(() => IEHost.Program.Run(Plugin.Location, "http://page.example/a\"b", "http://other.example/")) { IsBackground = true };
             ie.Start();
             Assert.True(ie.Join(30000));
 
             Process[] started = Process.GetProcesses().Where(p => !before.Contains(p.Id) && CommandLine(p).Contains("RedButton.exe")).ToArray();
             try
             {
-                Assert.Equal("http://page.example/a\"b", PluginRedButton.Url);
-                Assert.Single(started);
-                Assert.Contains("http://page.example/a%22b", CommandLine(started[0]));
+                Assert.Equal(2, started.Length);
+                Assert.Single(started, p => CommandLine(p).Contains("http://page.example/a%22b"));
+                Assert.Single(started, p => CommandLine(p).Contains("http://other.example/"));
             }
             finally
             {
@@ -57,6 +58,18 @@ namespace Tests
                     process.Kill();
                 }
             }
+        }
+
+        [Fact]
+        public void AFrameThatFinishesAfterItsPageLeavesThePageAddress()
+        {
+            PluginRedButton plugin = new PluginRedButton();
+            WebBrowser browser = new WebBrowser();
+            plugin.SetSite(browser);
+            browser.Navigate("http://page.example/");
+            browser.NavigateFrame("http://frame.example/");
+
+            Assert.Equal("http://page.example/", plugin.Url);
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace RedButton
 
             Pen p = new Pen(gridColor); // Grid's color
             textCaptcha = randomText(textLength); //Text length
-            Font f = new Font("Ariel", textSize); // Text font & size
+            Font f = new Font("Arial", textSize); // Text font & size
             StringFormat format = new StringFormat(); // Add formating propreties
             format.Alignment = StringAlignment.Center; // Center the text in the Captcha
             Rectangle rect = new Rectangle(); // Define new shape
@@ -60,6 +60,12 @@ namespace RedButton
             {
                 graphicCaptcha.DrawLine(p, 0, i, width, i);
             }
+
+            // The drawing is done: only the bitmap is kept
+            p.Dispose();
+            f.Dispose();
+            format.Dispose();
+            graphicCaptcha.Dispose();
         }
 
         /// <summary>

@@ -101,7 +101,12 @@ namespace RedButton
                 22, 5, new SolidBrush(Color.FromArgb(229, 229, 229)),
                 6, new SolidBrush(Color.FromArgb(229, 229, 229))
                 );
+            Image previous = pictureBox1.Image;
             pictureBox1.Image = captcha.getBitmap();
+            if (previous != null)
+            {
+                previous.Dispose(); // The replaced code's bitmap is no longer shown
+            }
 
             // Each new code clears the previous entry.
             tbCaptcha.Text = "";

@@ -14,8 +14,8 @@ namespace RedButton
         [STAThread]
         static void Main(string[] args)
         {
-            // Any exception thrown while the form runs ends here and the process exits without a
-            // message.
+            // Any exception thrown while the form runs ends here: its message is shown, then the
+            // process exits.
             try
             {
                 // These two calls must run before the first window is created, so they stay ahead
@@ -24,7 +24,10 @@ namespace RedButton
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new Form1(args));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

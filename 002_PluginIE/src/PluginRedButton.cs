@@ -26,30 +26,32 @@ namespace PluginIE
 		public static Host Host = null;
         public static PluginRedButton HostInstance = null;
 
-        public static string Url = "";
+        public string Url = "";
 
         public PluginRedButton()
             : base()
         {
-            // The constructor stores the newest instance in a static field, so the static document
-            // handler reads whichever instance was created last.
+            // The constructor stores the newest instance in a static field; each instance handles
+            // the loads of its own browser window.
             HostInstance = this;
             OnDocumentComplete += new WebBrowserEvent_DocumentComplete(Plugin_OnDocumentComplete);
         }
 
         /// <summary>
-        /// Static handler: it keeps one address for all browser instances, so the last page to
-        /// finish loading anywhere wins.
+        /// Keeps the address of the page that this instance's window loaded, and leaves this instance
+        /// on its browser, where the window's toolbar button finds it.
         /// </summary>
-        static void Plugin_OnDocumentComplete(object pDisp, ref object url)
+        void Plugin_OnDocumentComplete(object pDisp, ref object url)
         {
-            var mybrowser = HostInstance.BrowserRef;
+            var mybrowser = BrowserRef;
 
-            if (mybrowser != null)
+            // A frame's load also fires this event, with the frame's own browser: only the window's
+            // document sets the address.
+            if (mybrowser != null && pDisp == mybrowser)
             {
-                // The address is cast to string; a frame's load also fires this event and
-                // overwrites the value.
+                // The address is cast to string.
                 Url = (string)url;
+                mybrowser.PutProperty(PLUGIN_PROGID, this);
             }
         }
 

@@ -67,8 +67,11 @@ internal class ToolbarButtonRedButton : ToolbarButton
                 p.StartInfo.FileName = "RedButton.exe";
                 // Quotes the address as one argument; inner quotes become %22 so they cannot end
                 // it early, e.g. a"b becomes "a%22b". With no page loaded yet the empty string is
-                // passed quoted.
-                p.StartInfo.Arguments = PluginRedButton.Url == null ? "" : "\"" + PluginRedButton.Url.Replace("\"", "%22") + "\"";
+                // passed quoted. The address is that of this button's window, whose plug-in instance
+                // is left on its browser.
+                PluginRedButton plugin = (PluginRedButton)BrowserRef.GetProperty(PluginRedButton.PLUGIN_PROGID);
+                string url = plugin == null ? "" : plugin.Url;
+                p.StartInfo.Arguments = url == null ? "" : "\"" + url.Replace("\"", "%22") + "\"";
                 p.Start();
             }
         }

@@ -1,9 +1,11 @@
 // Stand-in for Internet Explorer, the plug-in's host, which doesn't run here. It does IE's part and no
-// more: registers the plug-in as regasm does, creates its helper objects and toolbar buttons from what
-// was registered, hands the helpers a browser, loads the page given on its command line, then clicks
-// the buttons.
-// Usage: IEHost.exe PLUGIN.dll URL
+// more: registers the plug-in as regasm does, opens a window for each page given on its command line,
+// creates its helper objects from what was registered, hands them the window's browser and loads the
+// page; then, in each window, creates the toolbar buttons, hands them the browser and clicks them.
+// Usage: IEHost.exe PLUGIN.dll URL [URL...]
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
@@ -16,23 +18,33 @@ namespace IEHost
     {
         static void Main(string[] args)
         {
-            Run(args[0], args[1]);
+            Run(args[0], args.Skip(1).ToArray());
         }
 
-        public static void Run(string plugin, string url)
+        public static void Run(string plugin, params string[] urls)
         {
             CallRegistration(Assembly.LoadFrom(plugin), typeof(ComRegisterFunctionAttribute));
-            WebBrowser browser = new WebBrowser();
-            foreach (string clsid in SubKeys(RegistryKeys.HelperObjects))
+            List<WebBrowser> windows = new List<WebBrowser>();
+            foreach (string url in urls)
             {
-                ((IObjectWithSite)Create(clsid)).SetSite(browser);
-            }
-            browser.Navigate(url);
-            foreach (string button in SubKeys(RegistryKeys.Extensions))
-            {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryKeys.Extensions + button))
+                WebBrowser browser = new WebBrowser();
+                foreach (string clsid in SubKeys(RegistryKeys.HelperObjects))
                 {
-                    ((IOleCommandTarget)Create((string)key.GetValue("ClsidExtension"))).Exec(0);
+                    ((IObjectWithSite)Create(clsid)).SetSite(browser);
+                }
+                browser.Navigate(url);
+                windows.Add(browser);
+            }
+            foreach (WebBrowser browser in windows)
+            {
+                foreach (string button in SubKeys(RegistryKeys.Extensions))
+                {
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryKeys.Extensions + button))
+                    {
+                        object command = Create((string)key.GetValue("ClsidExtension"));
+                        ((IObjectWithSite)command).SetSite(browser);
+                        ((IOleCommandTarget)command).Exec(0);
+                    }
                 }
             }
         }

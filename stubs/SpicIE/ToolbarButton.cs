@@ -1,5 +1,7 @@
 // Stand-in for the SpicIE framework's toolbar button, which can't be had here: it holds what
-// Host.RegisterControls writes for IE and raises OnButtonCommand when IE sends it its command.
+// Host.RegisterControls writes for IE, keeps the browser of the window that IE hands it and raises
+// OnButtonCommand when IE sends it its command.
+using SHDocVw;
 using SpicIE.Common;
 
 namespace SpicIE.Controls
@@ -20,7 +22,7 @@ namespace SpicIE.Controls
         BUTTON_CUSTOM_MENU
     }
 
-    public abstract class ToolbarButton : IControlBase, IOleCommandTarget
+    public abstract class ToolbarButton : IControlBase, IObjectWithSite, IOleCommandTarget
     {
         public abstract string PluginGuid { get; }
         public abstract string PluginProgID { get; }
@@ -41,6 +43,13 @@ namespace SpicIE.Controls
         public string ButtonID
         {
             get { return "{" + PluginGuid + "}"; }
+        }
+
+        public WebBrowser BrowserRef { get; private set; }
+
+        public void SetSite(object site)
+        {
+            BrowserRef = site as WebBrowser;
         }
 
         public event OLECommand OnButtonCommand;
