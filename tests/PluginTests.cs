@@ -44,7 +44,17 @@ namespace Tests
             ie.Start();
             Assert.True(ie.Join(30000));
 
-            Process[] started = Process.GetProcesses().Where(p => !before.Contains(p.Id) && CommandLine(p).Contains("RedButton.exe")).ToArray();
+            // A started process shows its own command line only once it has left the fork: wait up to 10 s for both.
+            Process[] started;
+            for (int tries = 0; ; tries++)
+            {
+                started = Process.GetProcesses().Where(p => !before.Contains(p.Id) && CommandLine(p).Contains("RedButton.exe")).ToArray();
+                if (started.Length >= 2 || tries == 100)
+                {
+                    break;
+                }
+                Thread.Sleep(100);
+            }
             try
             {
                 Assert.Equal(2, started.Length);
