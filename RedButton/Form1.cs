@@ -79,8 +79,8 @@ namespace RedButton
             // Timeout is in milliseconds. A timeout or network failure throws from GetResponse and
             // ends up in the caller's generic error branch.
             req.Timeout = 5000;
-            using (Stream resStrem = req.GetResponse().GetResponseStream())
-            using (StreamReader reader = new StreamReader(resStrem))
+            using (Stream resStream = req.GetResponse().GetResponseStream())
+            using (StreamReader reader = new StreamReader(resStream))
             {
                 String result = reader.ReadToEnd();
                 // Any body other than exactly "OK" is thrown as the exception message, so that
